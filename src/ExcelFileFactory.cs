@@ -91,7 +91,7 @@ namespace NorroRio.ExcelInterop
               result = pluginType;
               memoVersion = version;
             }
-            else if (r > 0 && version.CompareTo(memoVersion) > 0)
+            else if (r > 0 && (version.CompareTo(memoVersion) > 0 || excelVer.CompareTo(memoVersion) < 0))
             {
               result = pluginType;
               memoVersion = version;
