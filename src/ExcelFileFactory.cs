@@ -80,8 +80,8 @@ namespace NorroRio.ExcelInterop
           Version version;
           if (Version.TryParse(attr.Version, out version))
           {
-            var r = excelVer.CompareTo(version);
-            if (r == 0)
+            var comparison = excelVer.CompareTo(version);
+            if (comparison == 0)
             {
               return pluginType;
             }
@@ -91,7 +91,7 @@ namespace NorroRio.ExcelInterop
               result = pluginType;
               memoVersion = version;
             }
-            else if (r > 0 && (version.CompareTo(memoVersion) > 0 || excelVer.CompareTo(memoVersion) < 0))
+            else if (comparison > 0 && (version.CompareTo(memoVersion) > 0 || excelVer.CompareTo(memoVersion) < 0))
             {
               result = pluginType;
               memoVersion = version;
@@ -118,7 +118,7 @@ namespace NorroRio.ExcelInterop
       }
 
       // Keyed by type so the instance can later be created from the assembly that defined it.
-      var dic = new Dictionary<Type, Assembly>();
+      var pluginAssemblies = new Dictionary<Type, Assembly>();
       // Scans subfolders too; a DLL that fails to load or reflect is skipped by the empty catch.
       foreach (string path in Directory.GetFiles(SearchDirectory, "*.dll", SearchOption.AllDirectories))
       {
@@ -132,16 +132,16 @@ namespace NorroRio.ExcelInterop
           {
             // Add throws on a duplicate type, which the catch swallows, dropping the rest of that
             // assembly.
-            dic.Add(type, asm);
+            pluginAssemblies.Add(type, asm);
           }
         }
         catch { }
       }
 
-      Type foundType = FindVersion(excelVersion, dic.Keys);
+      Type foundType = FindVersion(excelVersion, pluginAssemblies.Keys);
       if (foundType != null)
       {
-        var asm = dic[foundType];
+        var asm = pluginAssemblies[foundType];
         // Needs a public parameterless constructor.
         return (IExcelFile)asm.CreateInstance(foundType.FullName);
       }
