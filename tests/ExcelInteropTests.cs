@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -54,7 +53,7 @@ namespace NorroRio.ExcelInterop.Tests
     private static Type FindVersion(string excelVersion, params Type[] pluginTypes)
     {
       var method = typeof(ExcelFileFactory).GetMethod("FindVersion", BindingFlags.NonPublic | BindingFlags.Static);
-      return (Type)method.Invoke(null, new object[] { excelVersion, (IEnumerable<Type>)pluginTypes });
+      return (Type)method.Invoke(null, new object[] { excelVersion, pluginTypes });
     }
 
     [Fact]
